@@ -1,4 +1,3 @@
-using Zalvotia.Ics.Production;
 using Zalvotia.Ics.Production.Localization;
 using Volo.Abp.Localization;
 using Volo.Abp.Localization.ExceptionHandling;
